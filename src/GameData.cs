@@ -1,0 +1,5 @@
+public class GameData
+{
+	public static GameData instance = new GameData();
+	public string loadScene;
+}
