@@ -23,10 +23,11 @@ public static class Example
 	public static void Main ()
 	{
 		var size = CellSize(7, "m_Column", 3);
-		Console.WriteLine("Cell size: " + size.x + " x " + size.y);
+		Console.WriteLine($"Cell size: {size.x} x {size.y}");
 		SceneManager.buildScenes = new[] { "Empty", "Level1" };
 		var manager = new CthulhuSceneManager();
 		manager.LoadScene("Level1");
+		new EmptySceneManager().SendMessage("Start");
 		manager.ResetScene();
 		Console.WriteLine("Scenes loaded: " + string.Join(", ", SceneManager.loadedScenes));
 	}
