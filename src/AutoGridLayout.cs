@@ -42,7 +42,6 @@ public class AutoGridLayout : GridLayoutGroup
         var cellWidth = rectTransform.rect.width - ((columns - 1) * spacing.x) - (padding.right + padding.left);
         // Spacing appears once between each pair of cells and padding once per side, so the
         // remaining area is split evenly among the cells.
-        var cellSize = new Vector2(cellWidth / columns, cellHeight / rows);
-        this.cellSize = cellSize;
+        cellSize = new Vector2(cellWidth / columns, cellHeight / rows);
     }
 }
